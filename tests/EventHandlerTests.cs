@@ -18,8 +18,8 @@ namespace AxMSTSCLib.Tests
         public void AutoReconnectingReturnsLastHandlersState()
         {
             IMsTscAxEvents_OnAutoReconnectingEventHandler handler = (s, e) => AutoReconnectContinueState.autoReconnectContinueAutomatic;
-            handler += (s, e) => e.attemptCount > 2 ? AutoReconnectContinueState.autoReconnectContinueStop : AutoReconnectContinueState.autoReconnectContinueManual;
-            Assert.Equal(AutoReconnectContinueState.autoReconnectContinueStop, handler(this, new IMsTscAxEvents_OnAutoReconnectingEvent { attemptCount = 3 }));
+            handler += (s, e) => AutoReconnectContinueState.autoReconnectContinueStop;
+            Assert.Equal(AutoReconnectContinueState.autoReconnectContinueStop, handler(this, new IMsTscAxEvents_OnAutoReconnectingEvent()));
         }
 
         [Fact]
